@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Http;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using MySqlConnector;
 using Xunit;
 
 // Serves the site with the README's start command for the tests, and stops it after them.
@@ -48,6 +49,11 @@ public class AuditingPage
 
     public string Html { get; private set; }
 
+    public int RowCount
+    {
+        get { return Regex.Matches(Html, "HAInstanceImage").Count; }
+    }
+
     public async Task Open()
     {
         Html = await client.GetStringAsync(Url);
@@ -70,5 +76,35 @@ public class AuditingPage
         HttpResponseMessage response = await client.PostAsync(Url, new FormUrlEncodedContent(form));
         Html = await response.Content.ReadAsStringAsync();
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
+    }
+}
+
+// The Auditing table, written as the product's audit trail would write it.
+public static class AuditTable
+{
+    public static void Clear()
+    {
+        using MySqlConnection connection = Open();
+        new MySqlCommand("DELETE FROM Auditing", connection).ExecuteNonQuery();
+    }
+
+    public static void Insert(string userId, string platform = "Web", string description = "", bool haInstance = false, DateTime? date = null)
+    {
+        using MySqlConnection connection = Open();
+        MySqlCommand command = new MySqlCommand("INSERT INTO Auditing (AuditDate, Platform, UserID, FirstName, Surname, IPAddress, HAInstance, Activity, TreePath, Description) "
+            + "VALUES (@date, @platform, @userId, 'Jane', 'Roe', '127.0.0.1', @haInstance, 'Login', 'Root/Sales', @description)", connection);
+        command.Parameters.AddWithValue("@date", date ?? new DateTime(2026, 1, 1));
+        command.Parameters.AddWithValue("@platform", platform);
+        command.Parameters.AddWithValue("@userId", userId);
+        command.Parameters.AddWithValue("@haInstance", haInstance);
+        command.Parameters.AddWithValue("@description", description);
+        command.ExecuteNonQuery();
+    }
+
+    private static MySqlConnection Open()
+    {
+        MySqlConnection connection = new MySqlConnection("Server=localhost;Database=auditing;User ID=auditing;Password=auditing;SslMode=None");
+        connection.Open();
+        return connection;
     }
 }

@@ -11,7 +11,7 @@
         
         <tr>
             <td align="left" valign="bottom" nowrap="true">
-                <asp:LinkButton ID="SearchButton" runat="server" CssClass="stLink2">Search</asp:LinkButton>
+                <asp:LinkButton ID="SearchButton" runat="server" CssClass="stLink2" OnClick="SearchButton_Click">Search</asp:LinkButton>
             </td>
         </tr>
         </table>
@@ -20,7 +20,9 @@
 
     <br /><br />
     </div>
-     <telerik:RadGrid ID="RadAuditTrail" runat="server" AllowFilteringByColumn="True" ShowGroupPanel="True" CssClass="RadGridCustom" PageSize="15" 
+    <asp:SqlDataSource ID="AuditingDataSource" runat="server" ConnectionString="<%$ ConnectionStrings:Auditing %>" ProviderName="<%$ ConnectionStrings:Auditing.ProviderName %>"
+      SelectCommand="SELECT TransactionID, AuditDate, Platform, UserID, FirstName, Surname, IPAddress, HAInstance, Activity, TreePath, Description FROM Auditing ORDER BY AuditDate DESC, TransactionID DESC" />
+     <telerik:RadGrid ID="RadAuditTrail" runat="server" DataSourceID="AuditingDataSource" AllowFilteringByColumn="True" ShowGroupPanel="True" CssClass="RadGridCustom" PageSize="15" 
     AllowPaging="True" AllowSorting="True" EnableLinqExpressions="False" ResolvedRenderMode="Classic" AllowMultiRowSelection="false" OnItemCommand="Grid1_ItemCommand">
     <GroupingSettings CaseSensitive="false" />
     <ExportSettings ExportOnlyData="True" IgnorePaging="True" OpenInNewWindow="True">

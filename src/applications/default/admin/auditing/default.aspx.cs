@@ -21,4 +21,9 @@ public partial class admin_auditing_default : System.Web.UI.Page
             ((RadGrid)sender).MasterTableView.FilterExpression = "";
         }
     }
+
+    protected void SearchButton_Click(object sender, System.EventArgs e)
+    {
+        RadAuditTrail.Rebind();
+    }
 }
