@@ -59,6 +59,18 @@ public class AuditingPage
         Html = await client.GetStringAsync(Url);
     }
 
+    // Changes one column's filter box and posts the form back, as the box's change or Enter does.
+    public Task Filter(string column, string value)
+    {
+        return PostBack("", "", Grid + "$Filter$" + column, value);
+    }
+
+    // Fires a grid command, as its links and a client script's fire-command do.
+    public Task Command(string argument)
+    {
+        return PostBack(Grid, argument);
+    }
+
     // Posts the form back as __doPostBack(target, argument) does, with the given form fields changed.
     public async Task PostBack(string target, string argument, params string[] fields)
     {
