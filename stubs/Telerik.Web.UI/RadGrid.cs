@@ -230,6 +230,7 @@ namespace Telerik.Web.UI
                         writer.RenderBeginTag(HtmlTextWriterTag.Span);
                         writer.Write(page + 1);
                         writer.RenderEndTag();
+                        writer.Write(" ");
                     }
                     else
                     {
@@ -342,6 +343,7 @@ namespace Telerik.Web.UI
             writer.RenderBeginTag(HtmlTextWriterTag.A);
             writer.WriteEncodedText(text);
             writer.RenderEndTag();
+            writer.Write(" ");
         }
     }
 }
