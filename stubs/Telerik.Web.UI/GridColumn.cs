@@ -77,7 +77,7 @@ namespace Telerik.Web.UI
         {
             if (dataItem != null)
             {
-                cell.Text = HttpUtility.HtmlEncode(Convert.ToString(DataBinder.Eval(dataItem, DataField)));
+                cell.DataBinding += delegate { cell.Text = HttpUtility.HtmlEncode(Convert.ToString(DataBinder.Eval(dataItem, DataField))); };
             }
         }
     }

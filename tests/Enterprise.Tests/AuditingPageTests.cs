@@ -60,6 +60,7 @@ public class AuditingPageTests
 
         await page.PostBack("", "");
         Assert.Contains("first", page.Html);
+        Assert.Matches("0?1/0?1/2026", page.Html);
         Assert.DoesNotContain("second", page.Html);
 
         await page.PostBack("ctl00$ContentPlaceHolder1$SearchButton", "");
